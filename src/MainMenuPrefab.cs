@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MainMenuPrefab : MonoBehaviour {
+
+	public static bool mainmenufirst = true;
+}
